@@ -7,7 +7,7 @@ using Valvidor.SharedKernel.Eventos;
 
 namespace Valvidor.Eventos.GrpcClients.Wrapper;
 
-public class PublicadorEventoServicio : IPublicadorEventoServicio
+public class PublicadorEventoServicio
 {
     public IEventosClienteWrapper _eventoClienteWrapper { get; }
     public IOptions<EventosConfiguration> _eventosOpciones { get; }

@@ -647,6 +647,734 @@ namespace Valvidor.Eventos {
     }
   }
 
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed class ReenviarEventoRequest : pb::IMessage<ReenviarEventoRequest>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<ReenviarEventoRequest> _parser = new pb::MessageParser<ReenviarEventoRequest>(() => new ReenviarEventoRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<ReenviarEventoRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Valvidor.Eventos.EventoRequestReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ReenviarEventoRequest() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ReenviarEventoRequest(ReenviarEventoRequest other) : this() {
+      eventoId_ = other.eventoId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ReenviarEventoRequest Clone() {
+      return new ReenviarEventoRequest(this);
+    }
+
+    /// <summary>Field number for the "evento_id" field.</summary>
+    public const int EventoIdFieldNumber = 1;
+    private string eventoId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EventoId {
+      get { return eventoId_; }
+      set {
+        eventoId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as ReenviarEventoRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(ReenviarEventoRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (EventoId != other.EventoId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (EventoId.Length != 0) hash ^= EventoId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (EventoId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(EventoId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (EventoId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(EventoId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(ReenviarEventoRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.EventoId.Length != 0) {
+        EventoId = other.EventoId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0)
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      } else {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            EventoId = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed class ConfirmarRecepcionEventoRequest : pb::IMessage<ConfirmarRecepcionEventoRequest>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<ConfirmarRecepcionEventoRequest> _parser = new pb::MessageParser<ConfirmarRecepcionEventoRequest>(() => new ConfirmarRecepcionEventoRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<ConfirmarRecepcionEventoRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Valvidor.Eventos.EventoRequestReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ConfirmarRecepcionEventoRequest() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ConfirmarRecepcionEventoRequest(ConfirmarRecepcionEventoRequest other) : this() {
+      eventoId_ = other.eventoId_;
+      receptor_ = other.receptor_;
+      mensaje_ = other.mensaje_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ConfirmarRecepcionEventoRequest Clone() {
+      return new ConfirmarRecepcionEventoRequest(this);
+    }
+
+    /// <summary>Field number for the "evento_id" field.</summary>
+    public const int EventoIdFieldNumber = 1;
+    private string eventoId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EventoId {
+      get { return eventoId_; }
+      set {
+        eventoId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "receptor" field.</summary>
+    public const int ReceptorFieldNumber = 2;
+    private string receptor_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Receptor {
+      get { return receptor_; }
+      set {
+        receptor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "mensaje" field.</summary>
+    public const int MensajeFieldNumber = 4;
+    private string mensaje_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Mensaje {
+      get { return mensaje_; }
+      set {
+        mensaje_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as ConfirmarRecepcionEventoRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(ConfirmarRecepcionEventoRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (EventoId != other.EventoId) return false;
+      if (Receptor != other.Receptor) return false;
+      if (Mensaje != other.Mensaje) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (EventoId.Length != 0) hash ^= EventoId.GetHashCode();
+      if (Receptor.Length != 0) hash ^= Receptor.GetHashCode();
+      if (Mensaje.Length != 0) hash ^= Mensaje.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (EventoId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(EventoId);
+      }
+      if (Receptor.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(Receptor);
+      }
+      if (Mensaje.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(Mensaje);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (EventoId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(EventoId);
+      }
+      if (Receptor.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Receptor);
+      }
+      if (Mensaje.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Mensaje);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(ConfirmarRecepcionEventoRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.EventoId.Length != 0) {
+        EventoId = other.EventoId;
+      }
+      if (other.Receptor.Length != 0) {
+        Receptor = other.Receptor;
+      }
+      if (other.Mensaje.Length != 0) {
+        Mensaje = other.Mensaje;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0)
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      } else {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            EventoId = input.ReadString();
+            break;
+          }
+          case 18: {
+            Receptor = input.ReadString();
+            break;
+          }
+          case 34: {
+            Mensaje = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed class ConfirmarErrorEventoRequest : pb::IMessage<ConfirmarErrorEventoRequest>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<ConfirmarErrorEventoRequest> _parser = new pb::MessageParser<ConfirmarErrorEventoRequest>(() => new ConfirmarErrorEventoRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<ConfirmarErrorEventoRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Valvidor.Eventos.EventoRequestReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ConfirmarErrorEventoRequest() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ConfirmarErrorEventoRequest(ConfirmarErrorEventoRequest other) : this() {
+      eventoId_ = other.eventoId_;
+      receptor_ = other.receptor_;
+      mensaje_ = other.mensaje_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ConfirmarErrorEventoRequest Clone() {
+      return new ConfirmarErrorEventoRequest(this);
+    }
+
+    /// <summary>Field number for the "evento_id" field.</summary>
+    public const int EventoIdFieldNumber = 1;
+    private string eventoId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EventoId {
+      get { return eventoId_; }
+      set {
+        eventoId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "receptor" field.</summary>
+    public const int ReceptorFieldNumber = 2;
+    private string receptor_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Receptor {
+      get { return receptor_; }
+      set {
+        receptor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "mensaje" field.</summary>
+    public const int MensajeFieldNumber = 4;
+    private string mensaje_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Mensaje {
+      get { return mensaje_; }
+      set {
+        mensaje_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as ConfirmarErrorEventoRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(ConfirmarErrorEventoRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (EventoId != other.EventoId) return false;
+      if (Receptor != other.Receptor) return false;
+      if (Mensaje != other.Mensaje) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (EventoId.Length != 0) hash ^= EventoId.GetHashCode();
+      if (Receptor.Length != 0) hash ^= Receptor.GetHashCode();
+      if (Mensaje.Length != 0) hash ^= Mensaje.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (EventoId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(EventoId);
+      }
+      if (Receptor.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(Receptor);
+      }
+      if (Mensaje.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(Mensaje);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (EventoId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(EventoId);
+      }
+      if (Receptor.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Receptor);
+      }
+      if (Mensaje.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Mensaje);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(ConfirmarErrorEventoRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.EventoId.Length != 0) {
+        EventoId = other.EventoId;
+      }
+      if (other.Receptor.Length != 0) {
+        Receptor = other.Receptor;
+      }
+      if (other.Mensaje.Length != 0) {
+        Mensaje = other.Mensaje;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0)
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      } else {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            EventoId = input.ReadString();
+            break;
+          }
+          case 18: {
+            Receptor = input.ReadString();
+            break;
+          }
+          case 34: {
+            Mensaje = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed class ConfirmarProcesadoEventoRequest : pb::IMessage<ConfirmarProcesadoEventoRequest>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<ConfirmarProcesadoEventoRequest> _parser = new pb::MessageParser<ConfirmarProcesadoEventoRequest>(() => new ConfirmarProcesadoEventoRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<ConfirmarProcesadoEventoRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Valvidor.Eventos.EventoRequestReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ConfirmarProcesadoEventoRequest() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ConfirmarProcesadoEventoRequest(ConfirmarProcesadoEventoRequest other) : this() {
+      eventoId_ = other.eventoId_;
+      receptor_ = other.receptor_;
+      mensaje_ = other.mensaje_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ConfirmarProcesadoEventoRequest Clone() {
+      return new ConfirmarProcesadoEventoRequest(this);
+    }
+
+    /// <summary>Field number for the "evento_id" field.</summary>
+    public const int EventoIdFieldNumber = 1;
+    private string eventoId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EventoId {
+      get { return eventoId_; }
+      set {
+        eventoId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "receptor" field.</summary>
+    public const int ReceptorFieldNumber = 2;
+    private string receptor_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Receptor {
+      get { return receptor_; }
+      set {
+        receptor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "mensaje" field.</summary>
+    public const int MensajeFieldNumber = 4;
+    private string mensaje_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Mensaje {
+      get { return mensaje_; }
+      set {
+        mensaje_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as ConfirmarProcesadoEventoRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(ConfirmarProcesadoEventoRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (EventoId != other.EventoId) return false;
+      if (Receptor != other.Receptor) return false;
+      if (Mensaje != other.Mensaje) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (EventoId.Length != 0) hash ^= EventoId.GetHashCode();
+      if (Receptor.Length != 0) hash ^= Receptor.GetHashCode();
+      if (Mensaje.Length != 0) hash ^= Mensaje.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (EventoId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(EventoId);
+      }
+      if (Receptor.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(Receptor);
+      }
+      if (Mensaje.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(Mensaje);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (EventoId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(EventoId);
+      }
+      if (Receptor.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Receptor);
+      }
+      if (Mensaje.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Mensaje);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(ConfirmarProcesadoEventoRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.EventoId.Length != 0) {
+        EventoId = other.EventoId;
+      }
+      if (other.Receptor.Length != 0) {
+        Receptor = other.Receptor;
+      }
+      if (other.Mensaje.Length != 0) {
+        Mensaje = other.Mensaje;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0)
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      } else {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            EventoId = input.ReadString();
+            break;
+          }
+          case 18: {
+            Receptor = input.ReadString();
+            break;
+          }
+          case 34: {
+            Mensaje = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+  }
+
   #endregion
 
 }
