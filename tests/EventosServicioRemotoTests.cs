@@ -1,0 +1,227 @@
+using System.Collections.Concurrent;
+using System.Net;
+using System.Net.Sockets;
+using EventosServer;
+using Grpc.Core;
+using Grpc.Net.Client;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging.Abstractions;
+using Microsoft.Extensions.Options;
+using Valvidor.Eventos.GrpcClients.Configuracion;
+using Valvidor.Eventos.GrpcClients.Wrapper;
+using Valvidor.SharedKernel.Eventos;
+
+namespace Valvidor.Eventos.GrpcClients.Tests;
+
+/// <summary>
+/// The library's classes joined as a caller joins them, against the stand-in server run in-process.
+/// </summary>
+public class EventosServicioRemotoTests : IClassFixture<WebApplicationFactory<Program>>
+{
+    private static readonly IOptions<EventosConfiguration> Configuracion = Options.Create(new EventosConfiguration
+    {
+        Producers =
+        [
+            new ProducerConfiguracion { Nombre = nameof(NombreTopicosEnum.ComercioEnrolamiento), Topico = "comercio.enrolamiento" },
+            new ProducerConfiguracion { Nombre = nameof(NombreTopicosEnum.BilleteraTransacciones), Topico = "billetera.transacciones" }
+        ],
+        Consumers = []
+    });
+
+    private readonly GrpcChannel _channel;
+    private readonly ConcurrentDictionary<string, EventoAlmacenado> _almacenados;
+
+    public EventosServicioRemotoTests(WebApplicationFactory<Program> factory)
+    {
+        _channel = GrpcChannel.ForAddress(factory.Server.BaseAddress, new GrpcChannelOptions { HttpHandler = factory.Server.CreateHandler() });
+        _almacenados = factory.Services.GetRequiredService<ConcurrentDictionary<string, EventoAlmacenado>>();
+    }
+
+    private static Evento<object> NuevoEvento(string tipo = "ComercioCreado") => new()
+    {
+        Encabezado = new EncabezadoEvento { MensajeId = Guid.NewGuid(), TipoEvento = tipo, FechaEvento = DateTime.UtcNow },
+        CuerpoEvento = new { nombre = "Tienda" }
+    };
+
+    private static EventosClienteWrapper Cliente(GrpcChannel channel) =>
+        new(channel, NullLogger<EventosClienteWrapper>.Instance);
+
+    private static PublicadorEventoWrapper Publicador(GrpcChannel channel) =>
+        new(new EventosService.EventosServiceClient(channel), NullLogger<PublicadorEventoWrapper>.Instance, Configuracion);
+
+    private string TopicoGuardado(Evento<object> evento) =>
+        _almacenados[evento.Encabezado.MensajeId.ToString()].Evento.Topico;
+
+    private async Task<EventoAlmacenado> Publicado(Evento<object> evento)
+    {
+        await Publicador(_channel).PublicarAsync("comercio.enrolamiento", evento);
+        return _almacenados[evento.Encabezado.MensajeId.ToString()];
+    }
+
+    [Fact]
+    public async Task EventosClienteWrapper_PublishAsync_GuardaElEventoEnElTopico()
+    {
+        var evento = NuevoEvento();
+
+        await Cliente(_channel).PublishAsync("comercio.enrolamiento", evento);
+
+        var guardado = _almacenados[evento.Encabezado.MensajeId.ToString()].Evento;
+        Assert.Equal("comercio.enrolamiento", guardado.Topico);
+        Assert.Equal("{\"nombre\":\"Tienda\"}", guardado.CuerpoEvento);
+    }
+
+    [Fact]
+    public async Task PublicadorEventoServicio_PublicarAsync_PublicaEnElTopicoDelProductor()
+    {
+        var evento = NuevoEvento();
+
+        await new PublicadorEventoServicio(Cliente(_channel), Configuracion).PublicarAsync(NombreTopicosEnum.BilleteraTransacciones, evento, critico: false);
+
+        Assert.Equal("billetera.transacciones", TopicoGuardado(evento));
+    }
+
+    [Fact]
+    public async Task PublicarAsync_ConNombreDeTopico_PublicaEnEseTopico()
+    {
+        var evento = NuevoEvento();
+
+        await Publicador(_channel).PublicarAsync("otro.topico", evento);
+
+        Assert.Equal("otro.topico", TopicoGuardado(evento));
+    }
+
+    [Fact]
+    public async Task PublicarAsync_ConEnum_PublicaEnElTopicoDelProductor()
+    {
+        var evento = NuevoEvento();
+
+        await Publicador(_channel).PublicarAsync(NombreTopicosEnum.ComercioEnrolamiento, evento);
+
+        Assert.Equal("comercio.enrolamiento", TopicoGuardado(evento));
+    }
+
+    [Fact]
+    public async Task PublicarAsync_LoteDeUnProductor_GuardaTodosEnSuTopico()
+    {
+        var eventos = new[] { NuevoEvento(), NuevoEvento("ComercioActualizado") };
+
+        await Publicador(_channel).PublicarAsync(NombreTopicosEnum.BilleteraTransacciones, eventos);
+
+        Assert.All(eventos, e => Assert.Equal("billetera.transacciones", TopicoGuardado(e)));
+    }
+
+    [Fact]
+    public async Task PublicarAsync_ParesEventoProductor_CadaUnoEnElTopicoDeSuProductor()
+    {
+        var (comercio, billetera) = (NuevoEvento(), NuevoEvento());
+
+        await Publicador(_channel).PublicarAsync(new[]
+        {
+            (comercio, nameof(NombreTopicosEnum.ComercioEnrolamiento)),
+            (billetera, nameof(NombreTopicosEnum.BilleteraTransacciones))
+        });
+
+        Assert.Equal("comercio.enrolamiento", TopicoGuardado(comercio));
+        Assert.Equal("billetera.transacciones", TopicoGuardado(billetera));
+    }
+
+    [Fact]
+    public async Task ConfirmarRecepcionAsync_RegistraLaRecepcion()
+    {
+        var evento = NuevoEvento();
+        var almacenado = await Publicado(evento);
+
+        await Publicador(_channel).ConfirmarRecepcionAsync(evento.Encabezado.MensajeId.ToString(), "billetera", "recibido ok");
+
+        Assert.Equal(("recibido", "billetera", "recibido ok"), (almacenado.Estado, almacenado.Receptor, almacenado.Mensaje));
+    }
+
+    [Fact]
+    public async Task ConfirmarErrorAsync_RegistraElError()
+    {
+        var evento = NuevoEvento();
+        var almacenado = await Publicado(evento);
+
+        await Publicador(_channel).ConfirmarErrorAsync(evento.Encabezado.MensajeId.ToString(), "billetera", "saldo insuficiente");
+
+        Assert.Equal(("error", "billetera", "saldo insuficiente"), (almacenado.Estado, almacenado.Receptor, almacenado.Mensaje));
+    }
+
+    [Fact]
+    public async Task ConfirmarProcesadoAsync_RegistraElProcesado()
+    {
+        var evento = NuevoEvento();
+        var almacenado = await Publicado(evento);
+
+        await Publicador(_channel).ConfirmarProcesadoAsync(evento.Encabezado.MensajeId.ToString(), "billetera", "listo");
+
+        Assert.Equal(("procesado", "billetera", "listo"), (almacenado.Estado, almacenado.Receptor, almacenado.Mensaje));
+    }
+
+    [Fact]
+    public async Task ReenviarAsync_ReenviaElEventoGuardado()
+    {
+        var evento = NuevoEvento();
+        var almacenado = await Publicado(evento);
+
+        await Publicador(_channel).ReenviarAsync(evento.Encabezado.MensajeId);
+
+        Assert.Equal(1, almacenado.Reenvios);
+    }
+
+    [Fact]
+    public async Task ProductorAusente_ArgumentExceptionAntesDeLlamar()
+    {
+        var evento = NuevoEvento();
+        var publicador = Publicador(_channel);
+
+        await Assert.ThrowsAnyAsync<ArgumentException>(() => publicador.PublicarAsync(NombreTopicosEnum.CreditoTransacciones, evento));
+        await Assert.ThrowsAnyAsync<ArgumentException>(() => publicador.PublicarAsync(NombreTopicosEnum.CreditoTransacciones, new[] { evento }));
+        await Assert.ThrowsAnyAsync<ArgumentException>(() => publicador.PublicarAsync(new[]
+        {
+            (evento, nameof(NombreTopicosEnum.ComercioEnrolamiento)),
+            (NuevoEvento(), nameof(NombreTopicosEnum.CreditoTransacciones))
+        }));
+
+        Assert.False(_almacenados.ContainsKey(evento.Encabezado.MensajeId.ToString()));
+    }
+
+    [Fact]
+    public async Task MensajeIdRepetido_NoSeGuarda_FallaSoloSiEsCritico()
+    {
+        var evento = NuevoEvento();
+        await Cliente(_channel).PublishAsync("comercio.enrolamiento", evento);
+
+        await Assert.ThrowsAsync<Exception>(() => Cliente(_channel).PublishAsync("comercio.enrolamiento", evento));
+        await Cliente(_channel).PublishAsync("comercio.enrolamiento", evento, critico: false);
+        await Assert.ThrowsAsync<Exception>(() => Publicador(_channel).PublicarAsync("comercio.enrolamiento", evento));
+        await Assert.ThrowsAsync<Exception>(() => Publicador(_channel).PublicarAsync(NombreTopicosEnum.ComercioEnrolamiento, new[] { evento }));
+    }
+
+    [Fact]
+    public async Task ServidorQueNoResponde_InvalidOperationException()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int puerto = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        using var cerrado = GrpcChannel.ForAddress($"http://127.0.0.1:{puerto}");
+
+        await Assert.ThrowsAsync<InvalidOperationException>(() => Cliente(cerrado).PublishAsync("comercio.enrolamiento", NuevoEvento(), critico: false));
+        await Assert.ThrowsAsync<InvalidOperationException>(() => Publicador(cerrado).PublicarAsync(NombreTopicosEnum.ComercioEnrolamiento, NuevoEvento()));
+    }
+
+    [Fact]
+    public async Task EventoIdDesconocido_LaRpcExceptionLlegaAlLlamador()
+    {
+        var publicador = Publicador(_channel);
+        string desconocido = Guid.NewGuid().ToString();
+
+        var confirmacion = await Assert.ThrowsAsync<RpcException>(() => publicador.ConfirmarRecepcionAsync(desconocido, "billetera", "ok"));
+        var reenvio = await Assert.ThrowsAsync<RpcException>(() => publicador.ReenviarAsync(Guid.NewGuid()));
+
+        Assert.Equal(StatusCode.NotFound, confirmacion.StatusCode);
+        Assert.Equal(StatusCode.NotFound, reenvio.StatusCode);
+    }
+}
