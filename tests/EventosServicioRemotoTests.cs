@@ -38,9 +38,9 @@ public class EventosServicioRemotoTests : IClassFixture<WebApplicationFactory<Pr
         _almacenados = factory.Services.GetRequiredService<ConcurrentDictionary<string, EventoAlmacenado>>();
     }
 
-    private static Evento<object> NuevoEvento(string tipo = "ComercioCreado") => new()
+    private static Evento<object> NuevoEvento() => new()
     {
-        Encabezado = new EncabezadoEvento { MensajeId = Guid.NewGuid(), TipoEvento = tipo, FechaEvento = DateTime.UtcNow },
+        Encabezado = new EncabezadoEvento { MensajeId = Guid.NewGuid(), TipoEvento = "ComercioCreado", FechaEvento = DateTime.UtcNow },
         CuerpoEvento = new { nombre = "Tienda" }
     };
 
@@ -50,13 +50,15 @@ public class EventosServicioRemotoTests : IClassFixture<WebApplicationFactory<Pr
     private static PublicadorEventoWrapper Publicador(GrpcChannel channel) =>
         new(new EventosService.EventosServiceClient(channel), NullLogger<PublicadorEventoWrapper>.Instance, Configuracion);
 
-    private string TopicoGuardado(Evento<object> evento) =>
-        _almacenados[evento.Encabezado.MensajeId.ToString()].Evento.Topico;
+    private EventoAlmacenado Almacenado(Evento<object> evento) =>
+        _almacenados[evento.Encabezado.MensajeId.ToString()];
+
+    private string TopicoGuardado(Evento<object> evento) => Almacenado(evento).Evento.Topico;
 
     private async Task<EventoAlmacenado> Publicado(Evento<object> evento)
     {
         await Publicador(_channel).PublicarAsync("comercio.enrolamiento", evento);
-        return _almacenados[evento.Encabezado.MensajeId.ToString()];
+        return Almacenado(evento);
     }
 
     [Fact]
@@ -66,7 +68,7 @@ public class EventosServicioRemotoTests : IClassFixture<WebApplicationFactory<Pr
 
         await Cliente(_channel).PublishAsync("comercio.enrolamiento", evento);
 
-        var guardado = _almacenados[evento.Encabezado.MensajeId.ToString()].Evento;
+        var guardado = Almacenado(evento).Evento;
         Assert.Equal("comercio.enrolamiento", guardado.Topico);
         Assert.Equal("{\"nombre\":\"Tienda\"}", guardado.CuerpoEvento);
     }
@@ -104,7 +106,7 @@ public class EventosServicioRemotoTests : IClassFixture<WebApplicationFactory<Pr
     [Fact]
     public async Task PublicarAsync_LoteDeUnProductor_GuardaTodosEnSuTopico()
     {
-        var eventos = new[] { NuevoEvento(), NuevoEvento("ComercioActualizado") };
+        var eventos = new[] { NuevoEvento(), NuevoEvento() };
 
         await Publicador(_channel).PublicarAsync(NombreTopicosEnum.BilleteraTransacciones, eventos);
 
@@ -126,37 +128,25 @@ public class EventosServicioRemotoTests : IClassFixture<WebApplicationFactory<Pr
         Assert.Equal("billetera.transacciones", TopicoGuardado(billetera));
     }
 
-    [Fact]
-    public async Task ConfirmarRecepcionAsync_RegistraLaRecepcion()
+    [Theory]
+    [InlineData("recibido")]
+    [InlineData("error")]
+    [InlineData("procesado")]
+    public async Task Confirmar_RegistraElEstadoDelReceptor(string estado)
     {
         var evento = NuevoEvento();
         var almacenado = await Publicado(evento);
+        var publicador = Publicador(_channel);
+        string eventoId = evento.Encabezado.MensajeId.ToString();
 
-        await Publicador(_channel).ConfirmarRecepcionAsync(evento.Encabezado.MensajeId.ToString(), "billetera", "recibido ok");
+        await (estado switch
+        {
+            "recibido" => publicador.ConfirmarRecepcionAsync(eventoId, "billetera", $"mensaje {estado}"),
+            "error" => publicador.ConfirmarErrorAsync(eventoId, "billetera", $"mensaje {estado}"),
+            _ => publicador.ConfirmarProcesadoAsync(eventoId, "billetera", $"mensaje {estado}")
+        });
 
-        Assert.Equal(("recibido", "billetera", "recibido ok"), (almacenado.Estado, almacenado.Receptor, almacenado.Mensaje));
-    }
-
-    [Fact]
-    public async Task ConfirmarErrorAsync_RegistraElError()
-    {
-        var evento = NuevoEvento();
-        var almacenado = await Publicado(evento);
-
-        await Publicador(_channel).ConfirmarErrorAsync(evento.Encabezado.MensajeId.ToString(), "billetera", "saldo insuficiente");
-
-        Assert.Equal(("error", "billetera", "saldo insuficiente"), (almacenado.Estado, almacenado.Receptor, almacenado.Mensaje));
-    }
-
-    [Fact]
-    public async Task ConfirmarProcesadoAsync_RegistraElProcesado()
-    {
-        var evento = NuevoEvento();
-        var almacenado = await Publicado(evento);
-
-        await Publicador(_channel).ConfirmarProcesadoAsync(evento.Encabezado.MensajeId.ToString(), "billetera", "listo");
-
-        Assert.Equal(("procesado", "billetera", "listo"), (almacenado.Estado, almacenado.Receptor, almacenado.Mensaje));
+        Assert.Equal((estado, "billetera", $"mensaje {estado}"), (almacenado.Estado, almacenado.Receptor, almacenado.Mensaje));
     }
 
     [Fact]
