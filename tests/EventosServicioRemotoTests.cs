@@ -187,6 +187,7 @@ public class EventosServicioRemotoTests : IClassFixture<WebApplicationFactory<Pr
         await Cliente(_channel).PublishAsync("comercio.enrolamiento", evento, critico: false);
         await Assert.ThrowsAsync<Exception>(() => Publicador(_channel).PublicarAsync("comercio.enrolamiento", evento));
         await Assert.ThrowsAsync<Exception>(() => Publicador(_channel).PublicarAsync(NombreTopicosEnum.ComercioEnrolamiento, new[] { evento }));
+        await Assert.ThrowsAsync<Exception>(() => Publicador(_channel).PublicarAsync(new[] { (evento, nameof(NombreTopicosEnum.ComercioEnrolamiento)) }));
     }
 
     [Fact]

@@ -50,9 +50,9 @@ public class EventosClienteWrapper : IEventosClienteWrapper
                 throw new Exception($"FALLO AL PUBLICAR el evento: {topic} {@event.Encabezado.TipoEvento}");
             }
         }
-        catch (Grpc.Core.RpcException grpcEx) when (grpcEx.StatusCode == Grpc.Core.StatusCode.NotFound)
+        catch (Grpc.Core.RpcException grpcEx) when (grpcEx.StatusCode == Grpc.Core.StatusCode.Unimplemented)
         {
-            // NotFound becomes ArgumentException, so callers can tell a missing service from a
+            // Unimplemented becomes ArgumentException, so callers can tell a missing service from a
             // connection failure.
             _logger.LogError(grpcEx, $"ERROR 404 al PUBLICAR el evento: {topic} {@event.Encabezado.TipoEvento}. Detalles: {grpcEx.Status.Detail}");
             throw new ArgumentException($"No se encontró el servicio de eventos remoto", grpcEx);

@@ -22,9 +22,10 @@ public class PublicadorEventoServicio
     {
         // The producer name must equal the enum member name exactly, case-sensitive and ordinal;
         // the first match wins if names repeat.
-        ProducerConfiguracion? productor = _eventosOpciones.Value.Producers.FirstOrDefault(p => p.Nombre.Equals(topico.ToString()));
-        // If no producer matches, productor is null and this line throws NullReferenceException
-        // before any gRPC call, whatever critico says.
-        await _eventoClienteWrapper.PublishAsync<T>(productor!.Topico, @event, critico);
+        // If no producer matches, ArgumentException is thrown before any gRPC call, whatever
+        // critico says.
+        ProducerConfiguracion productor = _eventosOpciones.Value.Producers.FirstOrDefault(p => p.Nombre.Equals(topico.ToString()))
+            ?? throw new ArgumentException($"No se encontro el productor para el enum {topico}", nameof(topico));
+        await _eventoClienteWrapper.PublishAsync<T>(productor.Topico, @event, critico);
     }
 }

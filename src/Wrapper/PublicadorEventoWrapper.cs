@@ -162,7 +162,10 @@ public class PublicadorEventoWrapper : IPublicadorEventoServicio
                 requests.Add(request);
             }
 
-            await _eventService.ProcessEventsAsync(new ProcessEventsRequest() { Lista = { requests } });
+            var response = await _eventService.ProcessEventsAsync(new ProcessEventsRequest() { Lista = { requests } });
+
+            if (!response.Saved)
+                throw new Exception($"FALLO AL PUBLICAR eventos: {string.Join(", ", requests.Select(r => $"{r.Topico} {r.TipoEvento}"))}");
         }
         catch (Grpc.Core.RpcException ex) when (ex.StatusCode == Grpc.Core.StatusCode.Unimplemented)
         {
