@@ -46,8 +46,7 @@ public class PublicadorEventoWrapper : IPublicadorEventoServicio
         // is blank.
         ArgumentException.ThrowIfNullOrWhiteSpace(configProducer?.Topico, $"No se encontro nombre del topico para el enum ${topico}");
 
-        var nombreTopico = configProducer.Topico;
-        await PublicarPrivateAsync(nombreTopico, @event);
+        await PublicarPrivateAsync(configProducer.Topico, @event);
     }
 
     /// <summary>
